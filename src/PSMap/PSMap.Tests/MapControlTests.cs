@@ -35,7 +35,7 @@ namespace PSMap.Tests
             string browser = Path.Combine(dir, "http:", "www.maker-site.example");
             string record = Path.Combine(dir, "opened");
             Directory.CreateDirectory(Path.GetDirectoryName(browser));
-            File.WriteAllText(browser, "#!/bin/sh\necho \"$0\" > '" + record + "'\n");
+            File.WriteAllText(browser, "#!/bin/sh\necho \"$0\" > '" + record + ".tmp' && mv '" + record + ".tmp' '" + record + "'\n");
             Process.Start("chmod", "+x \"" + browser + "\"").WaitForExit();
             string path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", dir + Path.PathSeparator + path);
