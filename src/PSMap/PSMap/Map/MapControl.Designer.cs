@@ -106,7 +106,7 @@ namespace PSMap
             this.lb_DriveLetter.Size = new System.Drawing.Size(62, 13);
             this.lb_DriveLetter.TabIndex = 4;
             this.lb_DriveLetter.Text = "Drive Letter";
-            this.lb_DriveLetter.Click += new System.EventHandler(this.label1_Click);
+            this.lb_DriveLetter.Click += new System.EventHandler(this.lb_DriveLetter_Click);
             // 
             // lb_ServerName
             // 
@@ -168,7 +168,7 @@ namespace PSMap
             this.lb_About_PSMap.TabIndex = 10;
             this.lb_About_PSMap.Text = "© Jane Doe 2011";
             this.lb_About_PSMap.TextAlign = System.Drawing.ContentAlignment.BottomRight;
-            this.lb_About_PSMap.Click += new System.EventHandler(this.label3_Click);
+            this.lb_About_PSMap.Click += new System.EventHandler(this.lb_About_PSMap_Click);
             // 
             // PSProvider
             // 

@@ -11,7 +11,7 @@ namespace PSMap
             InitializeComponent();
         }
 
-        private void label1_Click(object sender, EventArgs e)
+        private void lb_DriveLetter_Click(object sender, EventArgs e)
         {
 
         }
@@ -28,7 +28,7 @@ namespace PSMap
 
 
 
-        private void label3_Click(object sender, EventArgs e)
+        private void lb_About_PSMap_Click(object sender, EventArgs e)
         {
 
         }
